@@ -77,10 +77,6 @@ namespace PrinoZo {
                 Application.Exit();
         }
 
-        /// <summary>
-        /// CompleteBtn and BackBtn3 are not hidden here; NextBtn2 and BackBtn2 are made visible at
-        /// the same spots over them. Later handlers rely on that stacking.
-        /// </summary>
         private void BackBtn3_Click(object sender, EventArgs e) {
             WindowTitle.Text = "PHP Folder";
             WindowText.Text = "If you have PHP installed please enter the path\nof the install folder...";
@@ -90,6 +86,8 @@ namespace PrinoZo {
             CheckBtn.Visible = false;
             BackBtn2.Visible = true;
             NextBtn2.Visible = true;
+            BackBtn3.Visible = false;
+            CompleteBtn.Visible = false;
             DownloadBtn.Visible = true;
             LicenseBtn.Visible = false;
         }
@@ -150,9 +148,7 @@ namespace PrinoZo {
                 writer.WriteEndElement();
                 writer.WriteStartElement("mimetype");
                 writer.WriteAttributeString("extension", "jpg");
-                // Unlike "jpeg" below, this entry uses "image/jpg", so the two extensions are
-                // served with different types.
-                writer.WriteString("image/jpg");
+                writer.WriteString("image/jpeg");
                 writer.WriteEndElement();
                 writer.WriteStartElement("mimetype");
                 writer.WriteAttributeString("extension", "jpeg");
@@ -195,13 +191,11 @@ namespace PrinoZo {
                 writer.WriteString("application/font-woff");
                 writer.WriteEndElement();
                 writer.WriteStartElement("mimetype");
-                // Extensions are written exactly as given here. A file is matched only if its
-                // extension equals one of these strings.
-                writer.WriteAttributeString("extension", "eof");
+                writer.WriteAttributeString("extension", "eot");
                 writer.WriteString("application/vnd.ms-fontobject");
                 writer.WriteEndElement();
                 writer.WriteStartElement("mimetype");
-                writer.WriteAttributeString("extension", "orf");
+                writer.WriteAttributeString("extension", "otf");
                 writer.WriteString("application/x-font-opentype");
                 writer.WriteEndElement();
                 writer.WriteStartElement("mimetype");
@@ -249,7 +243,8 @@ namespace PrinoZo {
         /// Cancel therefore does not need to close the form itself.
         /// </summary>
         private void Setup_FormClosing(object sender, FormClosingEventArgs e) {
-            Application.Exit();
+            if (e.CloseReason != CloseReason.ApplicationExitCall)
+                Application.Exit();
         }
 
         private void LicenseBtn_Click(object sender, EventArgs e) {
