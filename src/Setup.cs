@@ -65,9 +65,8 @@ namespace PrinoZo {
             FolderBrowserDialog folderBrowserDialog = new FolderBrowserDialog();
             folderBrowserDialog.ShowNewFolderButton = true;
             folderBrowserDialog.Description = "Select PHP install folder...";
-            DialogResult result = folderBrowserDialog.ShowDialog();
             // On Cancel the current folder text is left as it was.
-            if (result.Equals(DialogResult.OK)) {
+            if (folderBrowserDialog.ShowDialog() == DialogResult.OK) {
                 selectTxt.Text = folderBrowserDialog.SelectedPath;
             }
         }
